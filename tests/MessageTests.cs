@@ -22,10 +22,11 @@ namespace SpecialInfo.Tests
                 + $"xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\">{body}</{typeof(T).Name}>";
             var read = (T)serializer.Deserialize(new StringReader(message));
             check(read);
-            var written = new StringWriter();
-            serializer.Serialize(written, read);
-            check((T)serializer.Deserialize(new StringReader(written.ToString())));
-            return written.ToString();
+            var writer = new StringWriter();
+            serializer.Serialize(writer, read);
+            var written = writer.ToString();
+            check((T)serializer.Deserialize(new StringReader(written)));
+            return written;
         }
 
         [Fact]
